@@ -1,0 +1,29 @@
+using VeldaRia.Makinom.Components;
+using VeldaRia.Makinom.Editor;
+using UnityEditor;
+using UnityEngine;
+
+[CustomEditor(typeof(HUDAxisControlContentComponent))]
+public class HUDAxisControlContentComponentInspector : BaseInspector
+{
+	public override void OnInspectorGUI()
+	{
+		Setup (target as HUDAxisControlContentComponent);
+	}
+
+	private void Setup(HUDAxisControlContentComponent target)
+	{
+		serializedObject.Update ();
+		Undo.RecordObject (target, "Change to 'HUD Axis Control Content' on " + target.name);
+
+		base.BaseInit (false);
+		ShowSerializedProperty ("contentProvider");
+
+		EditorAutomation.Automate (target.settings, baseEditor);
+
+		if (GUI.changed)
+			EditorUtility.SetDirty (target);
+
+		serializedObject.ApplyModifiedProperties();
+	}
+}

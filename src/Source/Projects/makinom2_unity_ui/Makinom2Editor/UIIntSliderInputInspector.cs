@@ -1,0 +1,42 @@
+using VeldaRia.Makinom.Components;
+using VeldaRia.Makinom.Editor;
+using UnityEditor;
+using UnityEngine;
+
+/// <summary>
+/// Custom inspector for 'UIIntSliderInput'.
+/// </summary>
+[CustomEditor( typeof( UIIntSliderInput ), true )]
+public class UIIntSliderInputInspector : BaseInputInspector
+{
+    /// <summary>
+    /// Display custom UI.
+    /// </summary>
+    public override void OnInspectorGUI()
+    {
+        Setup( target as UIIntSliderInput );
+    }
+
+    /// <summary>
+    /// Called when the UI needs to be refreshed.
+    /// </summary>
+    /// <param name="target">Target component.</param>
+    protected virtual void Setup( UIIntSliderInput target )
+    {
+        serializedObject.Update();
+        Undo.RecordObject( target, "Change to 'UI Int Slider Input' on " + target.name );
+
+        BaseInit();
+
+        AddAsPlacedInput( target );
+
+        EditorTool.Separator();
+
+        // Settings
+        EditorAutomation.Automate( target.settings, baseEditor );
+        // Base control settings
+        EditorAutomation.Automate( target.baseSettings, baseEditor );
+
+        EndSetup();
+    }
+}

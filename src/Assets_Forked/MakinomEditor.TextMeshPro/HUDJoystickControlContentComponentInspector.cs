@@ -14,7 +14,7 @@ public class HUDJoystickControlContentComponentInspector : BaseInspector
 	private void Setup(HUDJoystickControlContentComponent target)
 	{
 		serializedObject.Update ();
-		Undo.RecordObject (target, "Change to 'HUD Axis Control Content' on " + target.name);
+		Undo.RecordObject (target, "Change to 'HUD Joystick Control Content' on " + target.name);
 
 		base.BaseInit (false);
 		ShowSerializedProperty ("contentProvider");

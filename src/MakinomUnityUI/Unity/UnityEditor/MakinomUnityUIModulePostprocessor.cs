@@ -6,7 +6,7 @@ using UnityEngine;
 namespace VeldaRia.Makinom.Editor
 {
 	/*
-	 * hard detection of whether or not the Unity UI module is present, inlcudes callback 
+	 * hard detection of whether or not the Unity UI module is present, includes callback 
 	 * to check whether it is installed, even potentially after a reimport of all modules
 	 */
 	public class MakinomUnityUIModulePostprocessor : AssetPostprocessor 
